@@ -140,6 +140,8 @@ namespace IQ
             {
                 timer1.Stop();
                 MessageBox.Show(@"Время закончилось");
+                AnswerQuestion(false);
+                ShowResults();
             }
         }
 
@@ -150,9 +152,9 @@ namespace IQ
             if (textBoxAnswer.Text != "")
             {
                 labelError.Visible = false;
-                // Leading zeros parse away, so "048" matches 48.
-                int answer = Convert.ToInt32(textBoxAnswer.Text);
-                if (answer == answers[nowQuestion])
+                // Leading zeros parse away, so "048" matches 48; a number too long for an int is wrong.
+                int answer;
+                if (int.TryParse(textBoxAnswer.Text, out answer) && answer == answers[nowQuestion])
                     rightAnswer++;
                 // The index advances before the bound check, so answers[nowQuestion] is never read
                 // at 50.

@@ -26,6 +26,26 @@ namespace IQ.Tests
             ((Button)form.Controls["btnAnswer"]).PerformClick();
         }
 
+        // Closes the next MessageBox that opens over the form, and tells whether one did.
+        private static Func<bool> CloseNextMessageBox(Form1 form)
+        {
+            bool boxShown = false;
+            var closer = new Timer { Interval = 200 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                    if (open != form)
+                    {
+                        closer.Stop();
+                        boxShown = true;
+                        open.Close();
+                        return;
+                    }
+            };
+            closer.Start();
+            return () => { closer.Dispose(); return boxShown; };
+        }
+
         [Fact]
         public void Start_ShowsNamePromptAndHidesQuiz()
         {
@@ -58,23 +78,9 @@ namespace IQ.Tests
         {
             using (var form = ShowForm())
             {
-                bool boxShown = false;
-                var closer = new Timer { Interval = 200 };
-                closer.Tick += (s, e) =>
-                {
-                    foreach (Form open in Application.OpenForms)
-                        if (open != form)
-                        {
-                            closer.Stop();
-                            boxShown = true;
-                            open.Close();
-                            return;
-                        }
-                };
-                closer.Start();
+                var boxShown = CloseNextMessageBox(form);
                 EnterName(form, "");
-                closer.Dispose();
-                Assert.True(boxShown);
+                Assert.True(boxShown());
                 Assert.True(form.Controls["btnName"].Visible);
                 Assert.False(form.Controls["textBoxAnswer"].Visible);
             }
@@ -111,11 +117,13 @@ namespace IQ.Tests
                 Assert.False(form.Controls["labelError"].Visible);
                 Assert.Equal("Вопрос: 2/50", form.Controls["labelNumberNumb"].Text);
                 Assert.Equal("", form.Controls["textBoxAnswer"].Text);
+                Answer(form, "99999999999");
+                Assert.Equal("Вопрос: 3/50", form.Controls["labelNumberNumb"].Text);
             }
         }
 
         [Fact]
-        public void Countdown_FirstTickShowsThirtyMinutes()
+        public void Countdown_StartsAtThirtyMinutesAndTimeUpShowsResults()
         {
             using (var form = ShowForm())
             {
@@ -125,6 +133,16 @@ namespace IQ.Tests
                 while (timer.Text == "" && DateTime.Now < deadline)
                     Application.DoEvents();
                 Assert.Equal("Осталось времени: 30:0", timer.Text);
+
+                typeof(Form1).GetField("intervalIn", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, 1);
+                var boxShown = CloseNextMessageBox(form);
+                deadline = DateTime.Now.AddSeconds(5);
+                while (!form.Controls["labelResult"].Visible && DateTime.Now < deadline)
+                    Application.DoEvents();
+                Assert.True(boxShown());
+                Assert.Equal("Иван, вы ответили правильно на 0 вопросов", form.Controls["labelResult"].Text);
+                Assert.False(form.Controls["textBoxAnswer"].Visible);
+                Assert.False(form.Controls["btnAnswer"].Visible);
             }
         }
 
