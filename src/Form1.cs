@@ -81,7 +81,7 @@ namespace IQ
                 if (textBoxName.Text != "")
                 {
                     name = textBoxName.Text;
-                    NameVison();
+                    HideName();
                     // labelTimer stays blank until the first tick, one second after Start.
                     span = new TimeSpan(0, 0, intervalIn);
                     timer1.Interval = 1000;
@@ -97,7 +97,7 @@ namespace IQ
             
         }
 
-        private void NameVison()
+        private void HideName()
         {
             textBoxName.Visible = false;
             labelName.Visible = false;
@@ -106,7 +106,7 @@ namespace IQ
 
         /// <summary>
         /// Shows or hides every control used while answering; the name controls are hidden
-        /// separately by NameVison.
+        /// separately by HideName.
         /// </summary>
         private void AnswerQuestion(bool state)
         {
